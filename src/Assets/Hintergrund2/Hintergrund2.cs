@@ -1,11 +1,13 @@
-public class Hintergrund2 : UnityEngine.MonoBehaviour
+using UnityEngine;
+
+public class Hintergrund2 : MonoBehaviour
 {
     void Start()
     {
-        float worldScreenHeight = UnityEngine.Camera.main.orthographicSize * 2;
-        float worldScreenWidth = worldScreenHeight * UnityEngine.Screen.width / UnityEngine.Screen.height;
+        float worldScreenHeight = Camera.main.orthographicSize * 2;
+        float worldScreenWidth = worldScreenHeight * Screen.width / Screen.height;
 
-        transform.localScale = new UnityEngine.Vector3(worldScreenWidth, worldScreenHeight, 0);
+        transform.localScale = new Vector3(worldScreenWidth, worldScreenHeight, 0);
 
     }
 
