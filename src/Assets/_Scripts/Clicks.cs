@@ -19,7 +19,7 @@ public class Clicks : MonoBehaviour
     private float TotalClicks;
     private bool HasUpgrade;
     private bool HasUnia;
-    private bool BoomHasBennVoted;
+    private bool BoomHasBeenBought;
     private bool BrokenUpgrade;
     public void AddClicks()
     {
@@ -48,7 +48,7 @@ public class Clicks : MonoBehaviour
         TotalClicks += SuperClicks * Time.deltaTime;
         ClicksTotalText.text = TotalClicks.ToString("0");
         }
-        if(BoomHasBennVoted)
+        if(BoomHasBeenBought)
         {
             TotalClicks += clicksForBoom * Time.deltaTime;
             ClicksTotalText.text = TotalClicks.ToString("0");
@@ -70,10 +70,10 @@ public class Clicks : MonoBehaviour
     }
     public void Boom()
     {
-        if(!BoomHasBennVoted && TotalClicks >= MinimuForBom)
+        if(!BoomHasBeenBought && TotalClicks >= MinimuForBom)
         {
             TotalClicks -= MinimuForBom;
-            BoomHasBennVoted = true;
+            BoomHasBeenBought = true;
         }
     }
     public void Broken()

@@ -19,7 +19,7 @@ public class Callenge : MonoBehaviour
     private float TotalClicks; // Clicks für den upgrade/kekse
     private bool HasUpgrade;
     private bool HasUnia; // UnIa
-    private bool BoomHasBennVoted;
+    private bool BoomHasBeenBought;
     private bool BrokenUpgrade;
     private void Start()
     {
